@@ -8,15 +8,14 @@ using UnityEngine;
 public class Language : MonoBehaviour
 {
 	/// <summary>
-	/// Nothing in this class reads or writes this flag. Neither ChangeLangToEn nor ChangeLangToVn
-	/// changes it, so it says nothing about which text set is loaded.
+	/// True under the startup (Chinese) set, false under the Vietnamese set: ChangeLangToEn and
+	/// ChangeLangToVn set it, and the shop scripts pick their texts by it.
 	/// </summary>
 	public static bool isEnglish = true;
 
 	/// <summary>
-	/// These initializers are the startup set, and they match what ChangeLangToEn assigns with two
-	/// exceptions. GODOFWAR_1 starts as 10000 here but is set to 1000 by ChangeLangToEn. LV20_1
-	/// also differs by one word. Keep the two lists in step when editing.
+	/// These initializers are the startup set, and they match what ChangeLangToEn assigns. Keep the
+	/// two lists in step when editing.
 	/// </summary>
 	public static string MISSION = "关卡";
 
@@ -162,8 +161,8 @@ public class Language : MonoBehaviour
 	public static string MISSIONREQUIREMENT = "关卡任务";
 
 	/// <summary>
-	/// MAPLOCK is never assigned by either switch method. It keeps this Chinese text even after
-	/// ChangeLangToVn runs. A new field added only here behaves the same way.
+	/// Like every text field, MAPLOCK is assigned by both switch methods. A new field added only
+	/// here keeps this text even after ChangeLangToVn runs.
 	/// </summary>
 	public static string MAPLOCK = "完成以前的关卡解锁";
 
@@ -476,9 +475,8 @@ public class Language : MonoBehaviour
 
 	/// <summary>
 	/// Despite its name, this method writes the Chinese texts back, so it restores the startup set
-	/// after ChangeLangToVn. It does not touch isEnglish or MAPLOCK. Every other field assigned in
-	/// ChangeLangToVn must also be assigned here, or that text stays Vietnamese after switching
-	/// back.
+	/// after ChangeLangToVn, and sets isEnglish to true. Every field assigned in ChangeLangToVn
+	/// must also be assigned here, or that text stays Vietnamese after switching back.
 	/// </summary>
 	public static void ChangeLangToEn()
 	{
@@ -511,9 +509,7 @@ public class Language : MonoBehaviour
 		Language.BODYBAGGER_1 = "干掉25名敌人";
 		Language.CORPSEMAN_1 = "干掉100名敌人";
 		Language.WARRIOR_1 = "干掉500名敌人";
-		// This line sets 1000, while the field initializer sets 10000. The text after a switch
-		// back therefore differs from the text at startup.
-		Language.GODOFWAR_1 = "干掉1000名敌人";
+		Language.GODOFWAR_1 = "干掉10000名敌人";
 		Language.HEGRENADEEXPERT_1 = "用手雷干掉100名敌人";
 		Language.GLOCK18EXPERT_1 = "用格洛克-18干掉100名敌人";
 		Language.DEMOLITIONMAN_1 = "拆除5枚炸弹";
@@ -556,6 +552,7 @@ public class Language : MonoBehaviour
 		Language.MISSIONFAIL = "关卡失败";
 		Language.PLAY = "开始";
 		Language.MISSIONREQUIREMENT = "关卡任务";
+		Language.MAPLOCK = "完成以前的关卡解锁";
 		Language.UNLOCKMAP = "解锁";
 		Language.SKILL = "技能";
 		Language.RELOAD = "换弹中...";
@@ -618,7 +615,7 @@ public class Language : MonoBehaviour
 		Language.LV17_1 = "存活到最后一刻";
 		Language.LV18_1 = "消灭所有敌人";
 		Language.LV19_1 = "消灭所有敌人";
-		Language.LV20_1 = "营救所有的人质";
+		Language.LV20_1 = "营救所有人质";
 		Language.LV21_1 = string.Empty;
 		Language.LV22_1 = "存活到最后一刻";
 		Language.LV23_1 = "消灭所有敌人(爆头)";
@@ -700,12 +697,13 @@ public class Language : MonoBehaviour
 		Language.DAILY_COLLECT = "领取";
 		Language.CONFIRM_TITLE = "确定";
 		Language.CONFIRM_QUESTION = "是否要退出游戏?";
+		Language.isEnglish = true;
 	}
 
 	/// <summary>
-	/// This method overwrites every field the Chinese set assigns, except MAPLOCK, with Vietnamese
-	/// text. Calling it twice has no further effect. Some titles, such as the achievement names and
-	/// DAILY_TITLE, stay in English here.
+	/// This method overwrites every field the Chinese set assigns with Vietnamese text and sets
+	/// isEnglish to false. Calling it twice has no further effect. Some titles, such as the
+	/// achievement names and DAILY_TITLE, stay in English here.
 	/// </summary>
 	public static void ChangeLangToVn()
 	{
@@ -782,8 +780,8 @@ public class Language : MonoBehaviour
 		Language.MISSIONFAIL = "THẤT BẠI";
 		Language.PLAY = "BẮT ĐẦU";
 		Language.MISSIONREQUIREMENT = "YÊU CẦU NHIỆM VỤ";
-		// UNLOCKMAP here carries wording that reads as a prompt, while MAPLOCK is not updated.
-		// Screens that show both will mix languages under this set.
+		Language.MAPLOCK = "HOÀN THÀNH LEVEL TRƯỚC ĐỂ MỞ KHÓA";
+		// UNLOCKMAP here carries wording that reads as a prompt.
 		Language.UNLOCKMAP = "ĐỂ MỞ KHÓA LEVEL";
 		Language.SKILL = "KĨ NĂNG";
 		Language.RELOAD = "ĐANG THAY ĐẠN";
@@ -927,5 +925,6 @@ public class Language : MonoBehaviour
 		Language.DAILY_COLLECT = "NHẬN";
 		Language.CONFIRM_TITLE = "CONFIRM";
 		Language.CONFIRM_QUESTION = "BẠN CÓ MUỐN THOÁT GAME?";
+		Language.isEnglish = false;
 	}
 }
