@@ -781,8 +781,7 @@ public class Language : MonoBehaviour
 		Language.PLAY = "BẮT ĐẦU";
 		Language.MISSIONREQUIREMENT = "YÊU CẦU NHIỆM VỤ";
 		Language.MAPLOCK = "HOÀN THÀNH LEVEL TRƯỚC ĐỂ MỞ KHÓA";
-		// UNLOCKMAP here carries wording that reads as a prompt.
-		Language.UNLOCKMAP = "ĐỂ MỞ KHÓA LEVEL";
+		Language.UNLOCKMAP = "MỞ KHÓA";
 		Language.SKILL = "KĨ NĂNG";
 		Language.RELOAD = "ĐANG THAY ĐẠN";
 		Language.BACKPACK = "BẠN CÓ THÊM 2 QUẢ LỰU ĐẠN";
