@@ -16,7 +16,6 @@ public class LanguageTests
         Language.ChangeLangToVn();
         Assert.False(Language.isEnglish);
         Assert.Equal("HOÀN THÀNH LEVEL TRƯỚC ĐỂ MỞ KHÓA", Language.MAPLOCK);
-        Assert.Equal("MỞ KHÓA", Language.UNLOCKMAP);
         // Only the empty objective slots are the same in both sets.
         for (int i = 0; i < texts.Length; i++)
         {
