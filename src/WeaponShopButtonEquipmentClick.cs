@@ -16,7 +16,7 @@ public class WeaponShopButtonEquipmentClick : MonoBehaviour
     /// Button state: 1 means the item can still be bought, 2 means it is owned or equipped, so
     /// further purchase clicks on it do nothing.
     /// </summary>
-    private int i = 1;
+    private int mode = 1;
     /// <summary>
     /// Slot compared with UserProfile.currentSpecialWeapon; only indexes 0 to 2 are released again
     /// by LateUpdate.
@@ -123,7 +123,7 @@ public class WeaponShopButtonEquipmentClick : MonoBehaviour
         // marked whatever the branch above did.
         if (index ==  UserProfile.currentSpecialWeapon)
         {
-            i = 2;
+            mode = 2;
             if (Language.isEnglish)
             {
                 spEquip.SetActive(true);
@@ -199,9 +199,9 @@ public class WeaponShopButtonEquipmentClick : MonoBehaviour
         }
         else if (control.name == "Button Buy KEVLAR")
         {
-            // A purchase needs both i == 1 and enough coins. With too few coins, the error panel
+            // A purchase needs both mode == 1 and enough coins. With too few coins, the error panel
             // opens and nothing changes.
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= priceMoney)
                 {
@@ -221,7 +221,7 @@ public class WeaponShopButtonEquipmentClick : MonoBehaviour
                     }
                     spEquip.SetActive(true);
                     btnBuy.gameObject.SetActive(false);
-                    i = 2;
+                    mode = 2;
                 }
                 else
                 {
@@ -231,7 +231,7 @@ public class WeaponShopButtonEquipmentClick : MonoBehaviour
         }
         else if (control.name == "Button Buy STOCK")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= priceMoney)
                 {
@@ -249,7 +249,7 @@ public class WeaponShopButtonEquipmentClick : MonoBehaviour
                     }
                     spEquip.SetActive(true);
                     btnBuy.gameObject.SetActive(false);
-                    i = 2;
+                    mode = 2;
                 }
                 else
                 {
@@ -259,7 +259,7 @@ public class WeaponShopButtonEquipmentClick : MonoBehaviour
         }
         else if (control.name == "Button Buy SILENCER")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= priceMoney)
                 {
@@ -277,7 +277,7 @@ public class WeaponShopButtonEquipmentClick : MonoBehaviour
                     }
                     spEquip.SetActive(true);
                     btnBuy.gameObject.SetActive(false);
-                    i = 2;
+                    mode = 2;
                 }
                 else
                 {
@@ -287,7 +287,7 @@ public class WeaponShopButtonEquipmentClick : MonoBehaviour
         }
         else if (control.name == "Button Buy JEEP")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= priceMoney)
                 {
@@ -305,7 +305,7 @@ public class WeaponShopButtonEquipmentClick : MonoBehaviour
                     }
                     spEquip.SetActive(true);
                     btnBuy.gameObject.SetActive(false);
-                    i = 2;
+                    mode = 2;
                 }
                 else
                 {
@@ -315,7 +315,7 @@ public class WeaponShopButtonEquipmentClick : MonoBehaviour
         }
         else if (control.name == "Button Buy GLOVES")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= priceMoney)
                 {
@@ -333,7 +333,7 @@ public class WeaponShopButtonEquipmentClick : MonoBehaviour
                     }
                     spEquip.SetActive(true);
                     btnBuy.gameObject.SetActive(false);
-                    i = 2;
+                    mode = 2;
                 }
                 else
                 {
@@ -343,7 +343,7 @@ public class WeaponShopButtonEquipmentClick : MonoBehaviour
         }
         else if (control.name == "Button Buy BACKPACK")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= priceMoney)
                 {
@@ -361,7 +361,7 @@ public class WeaponShopButtonEquipmentClick : MonoBehaviour
                     }
                     spEquip.SetActive(true);
                     btnBuy.gameObject.SetActive(false);
-                    i = 2;
+                    mode = 2;
                 }
                 else
                 {
@@ -374,7 +374,6 @@ public class WeaponShopButtonEquipmentClick : MonoBehaviour
         // left of the index leaves the characters still to be scanned unchanged.
         string stringMoney = UserProfile.coin + "";
         int j = 0;
-        // This loop variable hides the field i inside the loop only; the field keeps its value.
         for (int i = stringMoney.Length - 1; i >= 0; i--)
         {
             j++;

@@ -20,7 +20,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
     /// <summary>
     /// 1 means not owned yet (a click tries to buy); 2 means owned (a click equips).
     /// </summary>
-    private int i = 1;
+    private int mode = 1;
     /// <summary>
     /// Sum of UserProfile.mapStars, worked out once in Start, so stars earned while this screen is
     /// open are not counted until it reloads.
@@ -33,7 +33,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
         // mode.
         if (UserProfile.playerPrigun[index] == 1)
         {
-            i = 2;
+            mode = 2;
             if (Language.isEnglish)
             {
                 btnEquip.Text = "装备"; 
@@ -79,7 +79,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
         
         if (control.name == "Button Equiq AKGOLD")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= moneyGun)
                 {
@@ -97,7 +97,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
                         {
                             btnEquip.Text = "DÙNG";
                         }
-                        i = 2;
+                        mode = 2;
                         // Ownership and starting ammo are written together: magazine in
                         // playerPrigunAmmo, reserve in playerPrigunAmmoSec.
                         UserProfile.playerPrigun[0] = 1;
@@ -130,7 +130,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
                     }
                 }
             }
-            else if ( i == 2 )
+            else if ( mode == 2 )
             {
                 // Equipping only sets currentPrigun. LateUpdate on every primary button then moves
                 // the marker.
@@ -142,7 +142,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
         }
         else if (control.name == "Button Equiq AK47")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= moneyGun)
                 {
@@ -158,7 +158,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
                         {
                             btnEquip.Text = "DÙNG";
                         }
-                        i = 2;
+                        mode = 2;
                         UserProfile.playerPrigun[1] = 1;
                         UserProfile.playerPrigunAmmo[1] = 30;
                         UserProfile.playerPrigunAmmoSec[1] = 90;
@@ -189,7 +189,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
                     }
                 }
             }
-            else if (i == 2)
+            else if (mode == 2)
             {
                 UserProfile.currentPrigun = index;
                 spEquip.SetActive(true);
@@ -198,7 +198,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
         }
         else if (control.name == "Button Equiq M16")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= moneyGun)
                 {
@@ -214,7 +214,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
                         {
                             btnEquip.Text = "DÙNG";
                         }
-                        i = 2;
+                        mode = 2;
                         UserProfile.playerPrigun[5] = 1;
                         UserProfile.playerPrigunAmmo[5] = 20;
                         UserProfile.playerPrigunAmmoSec[5] = 60;
@@ -245,7 +245,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
                     }
                 }
             }
-            else if (i == 2)
+            else if (mode == 2)
             {
                 UserProfile.currentPrigun = index;
                 spEquip.SetActive(true);
@@ -254,7 +254,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
         }
         else if (control.name == "Button Equiq M3")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= moneyGun)
                 {
@@ -270,7 +270,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
                         {
                             btnEquip.Text = "DÙNG";
                         }
-                        i = 2;
+                        mode = 2;
                         UserProfile.playerPrigun[3] = 1;
                         UserProfile.playerPrigunAmmo[3] = 8;
                         UserProfile.playerPrigunAmmoSec[3] = 32;
@@ -301,7 +301,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
                     }
                 }
             }
-            else if (i == 2)
+            else if (mode == 2)
             {
                 UserProfile.currentPrigun = index;
                 spEquip.SetActive(true);
@@ -310,7 +310,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
         }
         else if (control.name == "Button Equiq M4A1")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= moneyGun)
                 {
@@ -326,7 +326,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
                         {
                             btnEquip.Text = "DÙNG";
                         }
-                        i = 2;
+                        mode = 2;
                         UserProfile.playerPrigun[4] = 1;
                         UserProfile.playerPrigunAmmo[4] = 30;
                         UserProfile.playerPrigunAmmoSec[4] = 90;
@@ -358,7 +358,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
                     }
                 }
             }
-            else if (i == 2)
+            else if (mode == 2)
             {
                 UserProfile.currentPrigun = index;
                 spEquip.SetActive(true);
@@ -367,7 +367,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
         }
         else if (control.name == "Button Equiq M249")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 // This gun and AWP have no star requirement; coins alone unlock them.
                 if (UserProfile.coin >= moneyGun)
@@ -382,7 +382,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
                         {
                             btnEquip.Text = "DÙNG";
                         }
-                        i = 2;
+                        mode = 2;
                         UserProfile.playerPrigun[6] = 1;
                         UserProfile.playerPrigunAmmo[6] = 50;
                         UserProfile.playerPrigunAmmoSec[6] = 100;
@@ -400,7 +400,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
                     }
                 }
             }
-            else if (i == 2)
+            else if (mode == 2)
             {
                 UserProfile.currentPrigun = index;
                 spEquip.SetActive(true);
@@ -409,7 +409,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
         }
         else if (control.name == "Button Equiq AWP")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= moneyGun)
                 {
@@ -423,7 +423,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
                     {
                         btnEquip.Text = "DÙNG";
                     }
-                    i = 2;
+                    mode = 2;
                     UserProfile.playerPrigun[2] = 1;
                     UserProfile.playerPrigunAmmo[2] = 10;
                     UserProfile.playerPrigunAmmoSec[2] = 30;
@@ -441,7 +441,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
                     }
                 }
             }
-            else if (i == 2)
+            else if (mode == 2)
             {
                 UserProfile.currentPrigun = index;
                 spEquip.SetActive(true);
@@ -450,7 +450,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
         }
         else if (control.name == "Button Equiq XM1014")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= moneyGun)
                 {
@@ -467,7 +467,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
                         {
                             btnEquip.Text = "DÙNG";
                         }
-                        i = 2;
+                        mode = 2;
                         UserProfile.playerPrigun[8] = 1;
                         UserProfile.playerPrigunAmmo[8] = 7;
                         UserProfile.playerPrigunAmmoSec[8] = 28;
@@ -500,7 +500,7 @@ public class WeaponShopButtonPriGunClick : MonoBehaviour
                     }
                 }
             }
-            else if (i == 2)
+            else if (mode == 2)
             {
                 UserProfile.currentPrigun = index;
                 spEquip.SetActive(true);

@@ -18,7 +18,7 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
     /// 1 means the button is in buy mode and 2 means equip mode; Start sets 2 when the gun is owned
     /// or already equipped.
     /// </summary>
-    private int i = 1;
+    private int mode = 1;
     /// <summary>
     /// Sum of stars over all maps, counted once in Start. Unlike the primary gun script, no label
     /// shows it here.
@@ -29,7 +29,7 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
     {
         if (UserProfile.playerSubgun[index] == 1)
         {
-            i = 2;
+            mode = 2;
             if (Language.isEnglish)
             {
                 btnEquip.Text = "装备"; 
@@ -40,11 +40,11 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
             }
             
         }
-        // Setting i = 2 for the equipped gun also keeps a click on it from charging coins, even if
-        // its owned flag is not set.
+        // Setting mode = 2 for the equipped gun also keeps a click on it from charging coins, even
+        // if its owned flag is not set.
         if (index ==  UserProfile.currentSubgun)
         {
-            i = 2;
+            mode = 2;
             if (Language.isEnglish)
             {
                 spEquip.SetActive(true);
@@ -73,7 +73,7 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
        
         if (control.name == "Button Equiq DESERTEAGLE")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= moneyGun)
                 {
@@ -91,7 +91,7 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
                         {
                             btnEquip.Text = "DÙNG";
                         }
-                        i = 2;
+                        mode = 2;
                         // Ownership and ammo are set together, with the loaded magazine in Ammo
                         // and the reserve in AmmoSec.
                         UserProfile.playerSubgun[0] = 1;
@@ -124,7 +124,7 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
                     }
                 }
             }
-            else if (i == 2)
+            else if (mode == 2)
             {
                 // Only currentSubgun changes here; LateUpdate on every sidearm button resets the
                 // other markers.
@@ -135,7 +135,7 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
         }
         else if (control.name == "Button Equiq FIVESEVEN")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= moneyGun)
                 {
@@ -153,7 +153,7 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
                             btnEquip.Text = "DÙNG";
                             btnEquip.Padding.left = 0;
                         }
-                        i = 2;
+                        mode = 2;
                         UserProfile.playerSubgun[1] = 1;
                         UserProfile.playerSubgunAmmo[1] = 20;
                         UserProfile.playerSubgunAmmoSec[1] = 50;
@@ -184,7 +184,7 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
                     }
                 }
             }
-            else if (i == 2)
+            else if (mode == 2)
             {
                 UserProfile.currentSubgun = index;
                 spEquip.SetActive(true);
@@ -193,7 +193,7 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
         }
         else if (control.name == "Button Equiq COLTA ANACONDA")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= moneyGun)
                 {
@@ -211,7 +211,7 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
                             btnEquip.Text = "DÙNG";
                             btnEquip.Padding.left = 0;
                         }
-                        i = 2;
+                        mode = 2;
                         UserProfile.playerSubgun[3] = 1;
                         UserProfile.playerSubgunAmmo[3] = 6;
                         UserProfile.playerSubgunAmmoSec[3] = 30;
@@ -242,7 +242,7 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
                     }
                 }
             }
-            else if (i == 2)
+            else if (mode == 2)
             {
                 UserProfile.currentSubgun = index;
                 spEquip.SetActive(true);
@@ -251,7 +251,7 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
         }
         else if (control.name == "Button Equiq M9A1")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= moneyGun)
                 {
@@ -269,7 +269,7 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
                             btnEquip.Text = "DÙNG";
                             btnEquip.Padding.left = 0;
                         }
-                        i = 2;
+                        mode = 2;
                         UserProfile.playerSubgun[5] = 1;
                         UserProfile.playerSubgunAmmo[5] = 15;
                         UserProfile.playerSubgunAmmoSec[5] = 45;
@@ -300,7 +300,7 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
                     }
                 }
             }
-            else if (i == 2)
+            else if (mode == 2)
             {
                 UserProfile.currentSubgun = index;
                 spEquip.SetActive(true);
@@ -309,7 +309,7 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
         }
         else if (control.name == "Button Equiq LASER")
         {
-            if (i == 1)
+            if (mode == 1)
             {
                 if (UserProfile.coin >= moneyGun)
                 {
@@ -327,7 +327,7 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
                             btnEquip.Text = "DÙNG";
                             btnEquip.Padding.left = 0;
                         }
-                        i = 2;
+                        mode = 2;
                         UserProfile.playerSubgun[4] = 1;
                         UserProfile.playerSubgunAmmo[4] = 5;
                         UserProfile.playerSubgunAmmoSec[4] = 20;
@@ -358,7 +358,7 @@ public class WeaponShopButtonSubGunClick : MonoBehaviour
                     }
                 }
             }
-            else if (i == 2)
+            else if (mode == 2)
             {
                 UserProfile.currentSubgun = index;
                 spEquip.SetActive(true);
