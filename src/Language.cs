@@ -466,14 +466,6 @@ public class Language : MonoBehaviour
 	public static string CONFIRM_QUESTION = "是否要退出游戏?";
 
 	/// <summary>
-	/// This is an empty constructor. Unity creates MonoBehaviour instances itself, so no setup
-	/// belongs here. All state is static and set by the field initializers.
-	/// </summary>
-	public Language()
-	{
-	}
-
-	/// <summary>
 	/// Despite its name, this method writes the Chinese texts back, so it restores the startup set
 	/// after ChangeLangToVn, and sets isEnglish to true. Every field assigned in ChangeLangToVn
 	/// must also be assigned here, or that text stays Vietnamese after switching back.
