@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The start: does Unity's part for the weapon shop. It builds the shop's objects, sends Start,
+/// The example: does Unity's part for the weapon shop. It builds the shop's objects, sends Start,
 /// clicks the buttons named on the command line, runs a frame after each click and prints what the
 /// shop shows. A first argument "vn" switches the texts to Vietnamese before the shop opens.
 /// </summary>

@@ -1,5 +1,5 @@
 // Stand-in for the Daikon Forge GUI controls, which no package registry serves: only the members
-// that the scripts call. Nothing is drawn; a control keeps its state for the start to show.
+// that the scripts call. Nothing is drawn; a control keeps its state for the example to show.
 using UnityEngine;
 
 /// <summary>

@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine, which no package registry serves: only the members that the
-// scripts and the start call. It renders nothing and runs no frames of its own; the start sends
-// Start, LateUpdate and OnClick through GameObject.SendMessage, as Unity and the GUI would.
+// scripts and the example call. It renders nothing and runs no frames of its own; the example
+// sends Start, LateUpdate and OnClick through GameObject.SendMessage, as Unity and the GUI would.
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;

@@ -3,8 +3,8 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The shop's jobs through the scripts as the start joins them: Program.OpenShop builds the
-/// buttons and sends Start, Program.Click clicks one and runs a frame.
+/// The shop, through its scripts as the example builds and clicks them: Program.OpenShop
+/// builds the buttons and sends Start, Program.Click clicks one and runs a frame.
 /// </summary>
 public class ShopTests
 {
